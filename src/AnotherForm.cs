@@ -29,7 +29,6 @@ namespace Chapter2 {
 		/// the contents of this method with the code editor.
 		/// </summary>
 		private void InitializeComponent() {
-			this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
 			this.ClientSize = new System.Drawing.Size(292, 266);
 			this.Name = "AnotherForm";
 			this.Text = "Another Form";

@@ -23,12 +23,14 @@ namespace Chapter2 {
 		private System.Windows.Forms.LinkLabel linkSetClient;
 		private System.Windows.Forms.LinkLabel linkRestrict;
 		private System.Windows.Forms.LinkLabel linkZorder;
+		private System.Windows.Forms.LinkLabel linkClientRect;
 		private System.Windows.Forms.GroupBox groupTransparency;
 		private System.Windows.Forms.LinkLabel linkNonRectangle;
 		private System.Windows.Forms.LinkLabel linkOpacity;
 		private System.Windows.Forms.GroupBox groupMenus;
 		private System.Windows.Forms.LinkLabel linkSwitchMenu;
 		private System.Windows.Forms.LinkLabel linkTheme;
+		private System.Windows.Forms.LinkLabel linkPlain;
 		private System.Windows.Forms.GroupBox groupControls;
 		private System.Windows.Forms.GroupBox groupLayout;
 		private System.Windows.Forms.LinkLabel linkAnchor;
@@ -86,6 +88,7 @@ namespace Chapter2 {
 			this.linkNotifyForm = new System.Windows.Forms.LinkLabel();
 			this.groupFormSize = new System.Windows.Forms.GroupBox();
 			this.linkZorder = new System.Windows.Forms.LinkLabel();
+			this.linkClientRect = new System.Windows.Forms.LinkLabel();
 			this.linkRestrict = new System.Windows.Forms.LinkLabel();
 			this.linkSetClient = new System.Windows.Forms.LinkLabel();
 			this.linkSetSize = new System.Windows.Forms.LinkLabel();
@@ -98,6 +101,7 @@ namespace Chapter2 {
 			this.linkSwitchMenu = new System.Windows.Forms.LinkLabel();
 			this.groupControls = new System.Windows.Forms.GroupBox();
 			this.linkTheme = new System.Windows.Forms.LinkLabel();
+			this.linkPlain = new System.Windows.Forms.LinkLabel();
 			this.groupLayout = new System.Windows.Forms.GroupBox();
 			this.linkCustom = new System.Windows.Forms.LinkLabel();
 			this.linkDocking = new System.Windows.Forms.LinkLabel();
@@ -199,6 +203,7 @@ namespace Chapter2 {
 			// 
 			// groupFormSize
 			// 
+			this.groupFormSize.Controls.Add(this.linkClientRect);
 			this.groupFormSize.Controls.Add(this.linkZorder);
 			this.groupFormSize.Controls.Add(this.linkRestrict);
 			this.groupFormSize.Controls.Add(this.linkSetClient);
@@ -225,6 +230,20 @@ namespace Chapter2 {
 			this.linkZorder.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkZorder_LinkClicked);
 			this.linkZorder.MouseEnter += new System.EventHandler(this.labelHelp_MouseEnter);
 			this.linkZorder.MouseLeave += new System.EventHandler(this.labelHelp_MouseLeave);
+			// 
+			// linkClientRect
+			// 
+			this.linkClientRect.Location = new System.Drawing.Point(16, 120);
+			this.linkClientRect.Name = "linkClientRect";
+			this.linkClientRect.Size = new System.Drawing.Size(100, 23);
+			this.linkClientRect.TabIndex = 4;
+			this.linkClientRect.TabStop = true;
+			this.linkClientRect.Text = "Client Rectangle";
+			this.toolTipHelp.SetToolTip(this.linkClientRect, "Paint rectangles in the client area to show its orientation\r\nWidth and Height a" +
+        "re the rectangle\'s length, not absolute client size");
+			this.linkClientRect.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkClientRect_LinkClicked);
+			this.linkClientRect.MouseEnter += new System.EventHandler(this.labelHelp_MouseEnter);
+			this.linkClientRect.MouseLeave += new System.EventHandler(this.labelHelp_MouseLeave);
 			// 
 			// linkRestrict
 			// 
@@ -358,10 +377,11 @@ namespace Chapter2 {
 			// 
 			// groupControls
 			// 
+			this.groupControls.Controls.Add(this.linkPlain);
 			this.groupControls.Controls.Add(this.linkTheme);
 			this.groupControls.Location = new System.Drawing.Point(168, 136);
 			this.groupControls.Name = "groupControls";
-			this.groupControls.Size = new System.Drawing.Size(144, 48);
+			this.groupControls.Size = new System.Drawing.Size(144, 64);
 			this.groupControls.TabIndex = 7;
 			this.groupControls.TabStop = false;
 			this.groupControls.Text = "Controls";
@@ -379,6 +399,19 @@ namespace Chapter2 {
 			this.linkTheme.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkTheme_LinkClicked);
 			this.linkTheme.MouseEnter += new System.EventHandler(this.labelHelp_MouseEnter);
 			this.linkTheme.MouseLeave += new System.EventHandler(this.labelHelp_MouseLeave);
+			// 
+			// linkPlain
+			// 
+			this.linkPlain.Location = new System.Drawing.Point(16, 32);
+			this.linkPlain.Name = "linkPlain";
+			this.linkPlain.Size = new System.Drawing.Size(100, 23);
+			this.linkPlain.TabIndex = 1;
+			this.linkPlain.TabStop = true;
+			this.linkPlain.Text = "Default Form";
+			this.toolTipHelp.SetToolTip(this.linkPlain, "Open the themed dialog with the default FlatStyle");
+			this.linkPlain.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkPlain_LinkClicked);
+			this.linkPlain.MouseEnter += new System.EventHandler(this.labelHelp_MouseEnter);
+			this.linkPlain.MouseLeave += new System.EventHandler(this.labelHelp_MouseLeave);
 			// 
 			// groupLayout
 			// 
@@ -477,7 +510,7 @@ namespace Chapter2 {
 			this.groupInheritance.Controls.Add(this.linkExplorer);
 			this.groupInheritance.Controls.Add(this.linkEditor);
 			this.groupInheritance.Controls.Add(this.linkBase);
-			this.groupInheritance.Location = new System.Drawing.Point(168, 192);
+			this.groupInheritance.Location = new System.Drawing.Point(168, 208);
 			this.groupInheritance.Name = "groupInheritance";
 			this.groupInheritance.Size = new System.Drawing.Size(144, 80);
 			this.groupInheritance.TabIndex = 10;
@@ -707,7 +740,6 @@ namespace Chapter2 {
         /// Note the Width & Height is rectangle length, not absolute client size.
         /// </summary>
         private void linkClientRect_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e) {
-          // Nothing in this file wires this handler, so no link opens this form.
           using (PaintedForm PaintedForm = new PaintedForm()) {
             // Set desktop location - note this is not absolute
             PaintedForm.StartPosition = FormStartPosition.Manual;
@@ -802,8 +834,7 @@ namespace Chapter2 {
         /// Default form
         /// </summary>
         private void linkPlain_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e) {
-          // Opens the same ThemedForm as the theme link, and nothing in this file wires this
-          // handler.
+          // Opens the same ThemedForm as the theme link.
           using (ThemedForm ThemedForm = new ThemedForm()) {
             // Set desktop location - note this is not absolute
             ThemedForm.StartPosition = FormStartPosition.Manual;

@@ -7,9 +7,22 @@ using Xunit;
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Chapter2.Tests {
-    /// <summary>Drives forms as a user does: by their controls and their events.</summary>
-    static class Launcher {
+    /// <summary>
+    /// Each test starts the launcher window and drives it as a user does: by its links and the
+    /// events of the forms they open. Closing the launcher at the end runs its own cleanup.
+    /// </summary>
+    public abstract class LauncherTest : IDisposable {
         const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+        protected readonly Chapter2 launcher = new Chapter2();
+
+        protected LauncherTest() {
+            launcher.Show();
+        }
+
+        public void Dispose() {
+            launcher.Close();
+            launcher.Dispose();
+        }
 
         /// <summary>A private field of a form, such as one of its controls.</summary>
         public static T Field<T>(object owner, string name) {
@@ -20,20 +33,20 @@ namespace Chapter2.Tests {
             throw new MissingFieldException(owner.GetType().Name, name);
         }
 
-        /// <summary>Raises a protected On... event method, as the control does on user input.</summary>
+        /// <summary>Raises a protected On... method, as the control does on user input.</summary>
         public static void Raise(object target, string method, params object[] args) {
             MethodInfo on = target.GetType().GetMethods(Any).First(m => m.Name == method && m.GetParameters().Length == args.Length);
             on.Invoke(target, args);
         }
 
         /// <summary>Clicks the launcher's link as the user does.</summary>
-        public static void Click(Chapter2 launcher, string link) {
+        protected void Click(string link) {
             LinkLabel label = Field<LinkLabel>(launcher, link);
             Raise(label, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(label.Links[0]));
         }
 
         /// <summary>Clicks a link that opens a modal form, reads the form once shown, then closes it.</summary>
-        public static Form Modal(Chapter2 launcher, string link, Action<Form> read) {
+        protected Form Modal(string link, Action<Form> read) {
             Form shown = null;
             Exception failed = null;
             Timer timer = new Timer { Interval = 200 };
@@ -45,15 +58,16 @@ namespace Chapter2.Tests {
                 shown.Close();
             };
             timer.Start();
-            Click(launcher, link);
+            Click(link);
             timer.Dispose();
             if (failed != null) throw new Xunit.Sdk.XunitException(failed.ToString());
             Assert.NotNull(shown);
             return shown;
         }
 
-        /// <summary>The form a modeless link opened, the newest open form.</summary>
-        public static Form Newest() {
+        /// <summary>Clicks a link that opens a modeless form and returns that form.</summary>
+        protected Form Modeless(string link) {
+            Click(link);
             return Application.OpenForms[Application.OpenForms.Count - 1];
         }
     }
