@@ -50,6 +50,7 @@ namespace Chapter2 {
 			this.Controls.Add(this.buttonOwned);
 			this.Name = "OwnerForm";
 			this.Text = "Owner Form";
+			this.Closed += new System.EventHandler(this.OwnerForm_Closed);
 			this.ResumeLayout(false);
 		}
 
@@ -64,6 +65,15 @@ namespace Chapter2 {
 			ownedForm.StartPosition = FormStartPosition.Manual;
 			ownedForm.DesktopLocation = new Point(this.Left + this.Width / 2, this.Top + this.Height / 2);
 			ownedForm.Show();
+		}
+
+		/// <summary>
+		/// Owned forms close with their owner. Windows does this itself, Mono leaves them open.
+		/// </summary>
+		private void OwnerForm_Closed(object sender, System.EventArgs e) {
+			foreach (Form ownedForm in this.OwnedForms) {
+				ownedForm.Close();
+			}
 		}
     }
 }
