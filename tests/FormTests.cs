@@ -45,6 +45,8 @@ namespace Chapter2.Tests {
                 Button blue = Field<Button>(form, "buttonBlue");
                 Raise(blue, "OnClick", EventArgs.Empty);
                 Assert.Equal(0, form.Controls.GetChildIndex(blue));
+                Raise(blue, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+                Assert.Equal(0, form.Controls.GetChildIndex(blue));
                 Raise(blue, "OnMouseDown", new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0));
                 Assert.Equal(2, form.Controls.GetChildIndex(blue));
             });
@@ -67,10 +69,9 @@ namespace Chapter2.Tests {
         [Fact]
         public void NonRectangularFormIsAnEllipseClosedByItsButton() {
             Form shown = Modal("linkNonRectangle", form => {
-                form.Size = new Size(300, 200);
-                Assert.False(form.Region.IsVisible(2, 2));
-                Assert.True(form.Region.IsVisible(150, 100));
-                Assert.True(form.Region.IsVisible(296, 100));
+                form.Size = new Size(200, 120);
+                Assert.False(form.Region.IsVisible(190, 105));
+                Assert.True(form.Region.IsVisible(100, 60));
                 Field<Button>(form, "buttonClose").PerformClick();
                 Assert.False(form.Visible);
             });

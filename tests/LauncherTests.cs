@@ -90,9 +90,12 @@ namespace Chapter2.Tests {
                 LinkLabel link = Field<LinkLabel>(other, "linkNotifyForm");
                 Raise(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
                 Form shown = Field<Form>(other, "notifyForm");
+                bool iconDisposed = false;
+                Field<NotifyIcon>(shown, "notifyIcon").Disposed += (sender, e) => iconDisposed = true;
                 Assert.True(shown.Visible);
                 other.Close();
                 Assert.True(shown.IsDisposed);
+                Assert.True(iconDisposed);
             }
         }
     }

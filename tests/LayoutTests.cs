@@ -106,10 +106,10 @@ namespace Chapter2.Tests {
         public void ExplorerInheritsTheEditorAndBaseAndItsMenuClosesIt() {
             Form shown = Modal("linkExplorer", form => {
                 string[] parts = { "menuBase", "statusBase", "richTextEditor", "treeExplorer", "splitterExplorer", "listExplorer" };
-                Assert.All(parts, name => Assert.Contains(Field<Control>(form, name), form.Controls.Cast<Control>()));
-                Control editor = Field<Control>(form, "richTextEditor");
-                Assert.True(editor.Width > 0 && editor.Height > 0);
-                Assert.True(editor.Top >= Field<Control>(form, "menuBase").Bottom);
+                Control[] controls = parts.Select(name => Field<Control>(form, name)).ToArray();
+                Assert.All(controls, control => Assert.Contains(control, form.Controls.Cast<Control>()));
+                Assert.All(controls, control => Assert.True(control.Width > 0 && control.Height > 0));
+                Assert.All(controls, control => Assert.DoesNotContain(controls, other => other != control && other.Bounds.IntersectsWith(control.Bounds)));
                 Field<ToolStripMenuItem>(form, "menuItemClose").PerformClick();
                 Assert.False(form.Visible);
             });
