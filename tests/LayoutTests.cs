@@ -28,7 +28,8 @@ namespace Chapter2.Tests {
                 Assert.Equal(Enum.GetValues(typeof(FlatStyle)).Length, combo.Items.Count);
                 combo.SelectedItem = FlatStyle.Popup;
                 foreach (string name in new[] { "buttonClose", "checkOption", "radioOption", "groupOptions", "labelStyle" }) {
-                    Assert.Equal(FlatStyle.Popup, Field<Control>(form, name).GetType().GetProperty("FlatStyle").GetValue(Field<Control>(form, name), null));
+                    Control control = Field<Control>(form, name);
+                    Assert.Equal(FlatStyle.Popup, control.GetType().GetProperty("FlatStyle").GetValue(control, null));
                 }
             });
             Modal("linkPlain", form => Assert.IsType<ThemedForm>(form));
