@@ -82,21 +82,20 @@ namespace Chapter2.Tests {
 
         [Fact]
         public void ClosingTheLauncherDisposesItsNotifyFormShownOrNot() {
-            Form unshown = Field<Form>(launcher, "notifyForm");
-            launcher.Close();
-            Assert.True(unshown.IsDisposed);
             using (Chapter2 other = new Chapter2()) {
                 other.Show();
-                LinkLabel link = Field<LinkLabel>(other, "linkNotifyForm");
-                Raise(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
-                Form shown = Field<Form>(other, "notifyForm");
-                bool iconDisposed = false;
-                Field<NotifyIcon>(shown, "notifyIcon").Disposed += (sender, e) => iconDisposed = true;
-                Assert.True(shown.Visible);
+                Form unshown = Field<Form>(other, "notifyForm");
                 other.Close();
-                Assert.True(shown.IsDisposed);
-                Assert.True(iconDisposed);
+                Assert.True(unshown.IsDisposed);
             }
+            Click("linkNotifyForm");
+            Form shown = Field<Form>(launcher, "notifyForm");
+            bool iconDisposed = false;
+            Field<NotifyIcon>(shown, "notifyIcon").Disposed += (sender, e) => iconDisposed = true;
+            Assert.True(shown.Visible);
+            launcher.Close();
+            Assert.True(shown.IsDisposed);
+            Assert.True(iconDisposed);
         }
     }
 }
