@@ -15,6 +15,11 @@ namespace Chapter2.Tests {
         const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
         protected readonly Chapter2 launcher = new Chapter2();
 
+        static LauncherTest() {
+            // The runner's pool threads have no message loop to serve a Windows Forms context.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+        }
+
         protected LauncherTest() {
             launcher.Show();
         }
