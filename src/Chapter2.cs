@@ -1,5 +1,3 @@
-#pragma warning disable CS0169
-
 namespace Chapter2 {
     using System;
     using System.Drawing;
